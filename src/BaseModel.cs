@@ -69,7 +69,7 @@ namespace GARVEDOR.Model
         public string cdtymdhms => cdt.ToString("yyyy-MM-dd HH:mm:ss");
 
         // Create day endOfLine time
-        public string cdtymdbrhms => cdt.ToString("yyyy-MM-dd<br />HH:mm:ss");
+        public string cdtymdbrhms => cdt.ToString("yyyy-MM-dd'<br />'HH:mm:ss");
 
         // Create day endOfLine time
         public string cdtymdnlhms => cdt.ToString("yyyy-MM-dd") + Environment.NewLine + cdt.ToString("HH:mm:ss");

@@ -22,10 +22,10 @@ namespace GARVEDOR.Model
         public string subject2 { get; set; }
         public string contents { get; set; }
         /// <summary>
-        /// Removes tags with a non-greedy pattern; it throws when contents is null and leaves
-        /// entities undecoded.
+        /// Removes tags with a non-greedy pattern; a null contents gives an empty string, and
+        /// entities are left undecoded.
         /// </summary>
-        public string contentstext => Regex.Replace(contents, "<.*?>", string.Empty);
+        public string contentstext => Regex.Replace(contents ?? "", "<.*?>", string.Empty);
         public long? fgno { get; set; }
         public long? fgnothumb { get; set; }
         public int? cmno { get; set; }

@@ -70,10 +70,10 @@ namespace GARVEDOR.Model
         /// </summary>
         public string rsrename { get { return this.retimeymd == "2099-12-31" ? string.Format("상시 ({0}일)", this.rsretimeToDay) : (this.rstime != null || this.retime != null ? string.Format("{0} ~ {1}", (this.rstime == null ? "" : this.rstime.Value.ToString("yyyy-MM-dd")), (this.retime == null ? "" : this.retime.Value.ToString("yyyy-MM-dd"))) : ""); } }
         /// <summary>
-        /// This subtracts day-of-year values, which ignores the year. Example: Jan 1 to Mar 1 of
-        /// the same year gives 59. A null date converts to DateTime.MinValue, whose DayOfYear is 1.
+        /// Days between the two dates, across years. Example: Jan 1 to Mar 1 of the same year gives
+        /// 59. Empty unless both dates are set.
         /// </summary>
-        public string rsretimeToDay { get { return (this.rstime != null || this.retime != null ? string.Format("{0}", Convert.ToDateTime(this.retime).DayOfYear - Convert.ToDateTime(this.rstime).DayOfYear) : ""); } }
+        public string rsretimeToDay { get { return (this.rstime != null && this.retime != null ? string.Format("{0}", (this.retime.Value.Date - this.rstime.Value.Date).Days) : ""); } }
         //접수여부
         public int isrequesting
         {
@@ -99,10 +99,10 @@ namespace GARVEDOR.Model
         /// </summary>
         public string ssrename { get { return (this.sstime != null || this.setime != null) ? string.Format("{0} ~ {1}", (this.sstime == null ? "" : this.sstime.Value.ToString("yyyy-MM-dd")), (this.setime == null ? "" : this.setime.Value.ToString("yyyy-MM-dd"))) : this.studydays.ToString() + "일"; } }
         /// <summary>
-        /// The difference is taken before the null check. A missing date becomes DateTime.MinValue,
-        /// which gives a very large day count whenever only one of the two dates is set.
+        /// The difference is taken before the null check; the count is empty unless both dates are
+        /// set.
         /// </summary>
-        public string ssretimeToDay { get { var t = (Convert.ToDateTime(this.setime) - Convert.ToDateTime(this.sstime)); return (this.sstime != null || this.setime != null ? string.Format("{0}", t.Days) : ""); } }
+        public string ssretimeToDay { get { var t = (Convert.ToDateTime(this.setime) - Convert.ToDateTime(this.sstime)); return (this.sstime != null && this.setime != null ? string.Format("{0}", t.Days) : ""); } }
         public DateTime? setime { get; set; }
         public string setimeymd { get { return this.setime == null ? "" : this.setime.Value.ToString("yyyy-MM-dd"); } }
         public string setimeymd2 { get { return this.setime == null ? "" : this.setime.Value.ToString("yyyy.MM.dd"); } }

@@ -220,9 +220,8 @@ namespace GARVEDOR.Model
 		[Display(Name="문항타입", Description="0:객관식(Radio), 1:객관식(CheckBox), 2:단답형(관리자대문자,공백 확인안함), 3:단답형(대문자,공백 확인), 4:단답형(대문자 확인안함, 공백확인), 5:서술형")]
 		public int atype { get; set; }
 		/// <summary>
-		/// The label only covers atype 0, 1 and 2, and its mapping differs from the Display
-		/// description: 1 reads as short answer here and 2 as essay, and every other value,
-		/// including 3, 4 and 5, shows "-".
+		/// Follows the Display description: 0 and 1 are objective, 2 to 4 short answer, 5 essay,
+		/// and every other value shows "-".
 		/// </summary>
 		public string atypename
 		{
@@ -230,9 +229,9 @@ namespace GARVEDOR.Model
 			{
 				// Nested conditionals are evaluated left to right, so adding a type means adding a
 				// branch before the final "-" fallback.
-				return atype == 0 ? "객관식" : 
-					(atype == 1 ? "단답형"
-					: (atype == 2 ? "서술형" : "-")); 
+				return atype == 0 || atype == 1 ? "객관식" : 
+					(atype >= 2 && atype <= 4 ? "단답형"
+					: (atype == 5 ? "서술형" : "-")); 
 
 			}
 		}

@@ -138,7 +138,7 @@ namespace GARVEDOR.Model
         /// <summary>
         /// 기본/전문 (과정명에붙임)
         /// </summary>
-        public string edukind { get { return cname.Contains ("기본교육") ? "기본" : "전문"; } }
+        public string edukind { get { return (cname ?? "").Contains ("기본교육") ? "기본" : "전문"; } }
         /// <summary>
         /// 교육참여횟수
         /// </summary>

@@ -16,10 +16,9 @@ namespace GARVEDOR.Model
         /// </summary>
         public int cno { get; set; }
         /// <summary>
-        /// Throws when extension is null; a substring match also makes "IF" or "PN" count as
-        /// images.
+        /// Only a whole GIF, JPG or PNG extension counts; a null extension is not an image.
         /// </summary>
-        public bool isimage => "GIF,JPG,PNG".Contains(extension.ToUpper());
+        public bool isimage => "GIF,JPG,PNG".Split(',').Contains((extension ?? "").ToUpper());
         public int dcount { get; set; }
 
         /// <summary>

@@ -252,16 +252,14 @@ namespace GARVEDOR.Model
 
         /// <summary>
         /// Whole days between sstime and setime; 2024-01-01 to 2024-01-31 gives "30".
-        /// Convert.ToDateTime turns a null into DateTime.MinValue, so when only one end is set the
-        /// day count is measured from year 1.
         /// </summary>
         public string ssretimeToDay
         {
             get
             {
                 TimeSpan timeLeft = Convert.ToDateTime(setime) - Convert.ToDateTime(sstime);
-                // Only when both times are null is the result empty.
-                return (sstime != null || setime != null) ? string.Format("{0}", timeLeft.Days) : "";
+                // Empty unless both times are set.
+                return (sstime != null && setime != null) ? string.Format("{0}", timeLeft.Days) : "";
             }
         }
 
@@ -423,8 +421,7 @@ namespace GARVEDOR.Model
         public string typeeduname { get; set; }
         public string edukind
         {
-            // Throws NullReferenceException when cname is null.
-            get { return cname.Contains("기본교육") ? "기본" : "전문"; }
+            get { return (cname ?? "").Contains("기본교육") ? "기본" : "전문"; }
         }
         public string typejobname { get; set; }
         public string typejobitemname { get; set; }

@@ -27,9 +27,10 @@ namespace GARVEDOR.Model
         public string qtext { get; set; }
         public string qdesc { get; set; }
         /// <summary>
-        /// 0 is multiple choice, 1 is short answer, and every other value is treated as an essay.
+        /// The question's codes: 0 and 1 are objective, 2 to 4 short answer, and every other value
+        /// is treated as an essay.
         /// </summary>
-        public string atypename { get { return atype == 0 ? "객관식" : (atype == 1 ? "단답형" : "서술형"); } }
+        public string atypename { get { return atype == 0 || atype == 1 ? "객관식" : (atype >= 2 && atype <= 4 ? "단답형" : "서술형"); } }
         public int rpoint { get; set; }
         public int ispassspace { get; set; }
         public int isignorecase { get; set; }

@@ -110,12 +110,13 @@ namespace GARVEDOR.Model
             {
                 // Refund state is checked before payment state, so a refunded order shows the
                 // refund label whatever pstatus holds. Both rstatus 1 and 2 map to the same label
-                // here. Only pstatus 1 and 22 have their own labels, so every other value,
-                // including -1 and 21, falls through to the cancel label.
+                // here. Only pstatus 1, 21 and 22 have their own labels, so every other value,
+                // including -1, falls through to the cancel label.
                 return
                     rstatus == 2 ? "환불" :
                     rstatus == 1 ? "환불" :
                     pstatus == 1 ? "결제완료" :
+                    pstatus == 21 ? "결제대기" :
                     pstatus == 22 ? "미입금" :
                     "결제취소";
             }
@@ -695,8 +696,7 @@ namespace GARVEDOR.Model
         /// </summary>
         public string pstatusname
         {
-            // Unlike Pay.pstatusname, the two refund states get separate labels here, and 21 has
-            // its own waiting label.
+            // Unlike Pay.pstatusname, the two refund states get separate labels here.
             get
             {
                 // Order matters. A full refund (rstatus 2) beats a partial one (1), and both beat

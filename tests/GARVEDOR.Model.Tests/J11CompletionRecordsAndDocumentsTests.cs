@@ -28,6 +28,13 @@ namespace GARVEDOR.Model.Tests
             }, rows);
         }
 
+        [Fact]
+        public void CourseWithoutNameIsSpecialist()
+        {
+            Assert.Equal("전문", new Completion().edukind);
+            Assert.Equal("전문", new Lect().edukind);
+        }
+
         [Theory]
         [InlineData(0, "미수료")]
         [InlineData(2, "-")]

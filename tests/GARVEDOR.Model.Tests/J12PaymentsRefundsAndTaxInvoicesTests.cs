@@ -53,7 +53,8 @@ namespace GARVEDOR.Model.Tests
         [InlineData(1, 0, 1, 50000, 50000, "전액환불")]
         [InlineData(0, 0, 22, 0, 0, "미입금")]
         [InlineData(0, 2, 1, 0, 0, "결제완료(미수입금)")]
-        [InlineData(0, 0, 21, 0, 0, "결제취소")]
+        [InlineData(0, 0, 21, 0, 0, "결제대기")]
+        [InlineData(0, 0, -1, 0, 0, "결제취소")]
         public void OrderStatusRefundFirstThenUnpaidMark(int rstatus, int isunpay, int pstatus, int payamt, int refundamt, string expected)
         {
             Assert.Equal(expected, new Pay { rstatus = rstatus, isunpay = isunpay, pstatus = pstatus, payamt = payamt, refundamt = refundamt }.pstatusname2);

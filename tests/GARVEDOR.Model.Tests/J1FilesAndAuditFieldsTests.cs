@@ -110,6 +110,8 @@ namespace GARVEDOR.Model.Tests
         [InlineData("jpg", true)]
         [InlineData("GIF", true)]
         [InlineData("pdf", false)]
+        [InlineData("IF", false)]
+        [InlineData(null, false)]
         public void ImagesAreGifJpgAndPng(string extension, bool expected)
         {
             Assert.Equal(expected, new File { extension = extension }.isimage);

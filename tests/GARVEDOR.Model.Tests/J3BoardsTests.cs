@@ -28,6 +28,7 @@ namespace GARVEDOR.Model.Tests
         [Theory]
         [InlineData("<div class=\"x\">가<br/>나</div>", "가나")]
         [InlineData("a &amp; b", "a &amp; b")]
+        [InlineData(null, "")]
         public void ContentsTextStripsTagsOnly(string contents, string expected)
         {
             Assert.Equal(expected, new Board { contents = contents }.contentstext);

@@ -26,7 +26,7 @@ namespace GARVEDOR.Model.Tests
             Assert.Equal(new[]
             {
                 "구조설계(2)|2026년 3기|2026-12-01 ~ 2026-12-20|2027-01-04 ~ 2027-01-29|2027-01-04~2027-01-29|26|30명|/Files/cm/1.jpg",
-                "안전관리()||상시 (364일)|90일|90 일|90|제한없음|/img/online/fair_sample01.jpg"
+                "안전관리()||상시 (27027일)|90일|90 일|90|제한없음|/img/online/fair_sample01.jpg"
             }, rows);
         }
 

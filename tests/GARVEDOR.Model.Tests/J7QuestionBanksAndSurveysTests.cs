@@ -18,7 +18,7 @@ namespace GARVEDOR.Model.Tests
 
             var rows = questions.Select(q => $"{q.qseq}|{q.atypename}|{q.eqtypes}|{q.eqtypenames}").ToList();
 
-            Assert.Equal(new[] { "1|객관식|2:1:0:5:0:0|중:토목:구조:교량:설계:실무", "2|서술형|1:0:0:0:0:0|하:-:-:-:-:-" }, rows);
+            Assert.Equal(new[] { "1|객관식|2:1:0:5:0:0|중:토목:구조:교량:설계:실무", "2|단답형|1:0:0:0:0:0|하:-:-:-:-:-" }, rows);
         }
 
         [Fact]
@@ -30,10 +30,10 @@ namespace GARVEDOR.Model.Tests
         }
 
         [Theory]
-        [InlineData(0, "객관식", "객관식")]
-        [InlineData(1, "단답형", "단답형")]
-        [InlineData(2, "서술형", "서술형")]
-        [InlineData(3, "-", "서술형")]
+        [InlineData(1, "객관식", "객관식")]
+        [InlineData(3, "단답형", "단답형")]
+        [InlineData(5, "서술형", "서술형")]
+        [InlineData(6, "-", "서술형")]
         public void AnswerTypeNames(int atype, string bankName, string learnerName)
         {
             Assert.Equal(bankName, new Question { atype = atype }.atypename);
