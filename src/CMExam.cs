@@ -89,50 +89,50 @@ namespace GARVEDOR.Model
 		{
 			get{
 				// "dd" zero-pads the day, so days below 10 compare against "01" to "03".
-				string a = this.certdate.ToString("dd");
+				string day = this.certdate.ToString("dd");
                 if (this.certdate.Day < 10)
                 {
-                    if (a == "01")
+                    if (day == "01")
                     {
                         return "1st";
                     }
-                    else if (a == "02")
+                    else if (day == "02")
                     {
                         return "2nd";
                     }
-                    else if (a == "03")
+                    else if (day == "03")
                     {
                         return "3rd";
                     }
                     else
                     {
                         // Drops the leading zero: "07" becomes "7th".
-                        return a.Substring(1) + "th";
+                        return day.Substring(1) + "th";
                     }
                 }
                 else
                 {
                     // 11, 12 and 13 fall through to "th" as ordinals require; only 21 to 23 and 31
                     // need their own suffix.
-                    if (a == "21")
+                    if (day == "21")
                     {
                         return "21st";
                     }
-                    else if (a == "22")
+                    else if (day == "22")
                     {
                         return "22nd";
                     }
-                    else if (a == "23")
+                    else if (day == "23")
                     {
                         return "23rd";
                     }
-                    else if (a == "31")
+                    else if (day == "31")
                     {
                         return "31st";
                     }
                     else
                     {
-                        return a + "th";
+                        return day + "th";
                     }
                 }
 			}
@@ -144,47 +144,47 @@ namespace GARVEDOR.Model
 		{
 			get
 			{
-				string a = this.certindate.ToString("dd");
+				string day = this.certindate.ToString("dd");
 				if (this.certindate.Day < 10)
 				{
-					if (a == "01")
+					if (day == "01")
 					{
 						return "1st";
 					}
-					else if (a == "02")
+					else if (day == "02")
 					{
 						return "2nd";
 					}
-					else if (a == "03")
+					else if (day == "03")
 					{
 						return "3rd";
 					}
 					else
 					{
-						return a.Substring(1) + "th";
+						return day.Substring(1) + "th";
 					}
 				}
 				else
 				{
-					if (a == "21")
+					if (day == "21")
 					{
 						return "21st";
 					}
-					else if (a == "22")
+					else if (day == "22")
 					{
 						return "22nd";
 					}
-					else if (a == "23")
+					else if (day == "23")
 					{
 						return "23rd";
 					}
-					else if (a == "31")
+					else if (day == "31")
 					{
 						return "31st";
 					}
 					else
 					{
-						return a + "th";
+						return day + "th";
 					}
 				}
 			}

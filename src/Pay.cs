@@ -991,18 +991,18 @@ namespace GARVEDOR.Model
                 if (string.IsNullOrEmpty(edus)) return "-"; else
                 {
                     // Collects the selected program names in position order.
-                    string nametemp2 = "";
+                    string names = "";
                     // Each position adds its name only when the character is exactly "1". Any
                     // other character leaves that program out.
-                    nametemp2 += edus.Substring(0, 1) == "1" ? ", 공정거래일반" : "";
-                    nametemp2 += edus.Substring(1, 1) == "1" ? ", 불공정거래행위" : "";
-                    nametemp2 += edus.Substring(2, 1) == "1" ? ", 부당한공동행위" : "";
-                    nametemp2 += edus.Substring(3, 1) == "1" ? ", 하도급거래" : "";
-                    nametemp2 += edus.Substring(4, 1) == "1" ? ", 부당내부거래" : "";
+                    names += edus.Substring(0, 1) == "1" ? ", 공정거래일반" : "";
+                    names += edus.Substring(1, 1) == "1" ? ", 불공정거래행위" : "";
+                    names += edus.Substring(2, 1) == "1" ? ", 부당한공동행위" : "";
+                    names += edus.Substring(3, 1) == "1" ? ", 하도급거래" : "";
+                    names += edus.Substring(4, 1) == "1" ? ", 부당내부거래" : "";
                     // Every name is added with a leading ", ", and Substring(2) strips the first
                     // one. For example, "10100" gives "공정거래일반, 부당한공동행위". All-zero flags such as
                     // "00000" give an empty string, not "-".
-                    return nametemp2 == "" ? "" : nametemp2.Substring(2);
+                    return names == "" ? "" : names.Substring(2);
                 }
             }
         }
@@ -1654,16 +1654,16 @@ namespace GARVEDOR.Model
                 // characters.
                 if (string.IsNullOrEmpty(edus)) return "-"; else
                 {
-                    string nametemp2 = "";
+                    string names = "";
                     // Position 0 is checked first, so names always come out in the fixed position
                     // order, never in the order they were chosen.
-                    nametemp2 += edus.Substring(0, 1) == "1" ? ", 공정거래일반" : "";
-                    nametemp2 += edus.Substring(1, 1) == "1" ? ", 불공정거래행위" : "";
-                    nametemp2 += edus.Substring(2, 1) == "1" ? ", 부당한공동행위" : "";
-                    nametemp2 += edus.Substring(3, 1) == "1" ? ", 하도급거래" : "";
-                    nametemp2 += edus.Substring(4, 1) == "1" ? ", 부당내부거래" : "";
+                    names += edus.Substring(0, 1) == "1" ? ", 공정거래일반" : "";
+                    names += edus.Substring(1, 1) == "1" ? ", 불공정거래행위" : "";
+                    names += edus.Substring(2, 1) == "1" ? ", 부당한공동행위" : "";
+                    names += edus.Substring(3, 1) == "1" ? ", 하도급거래" : "";
+                    names += edus.Substring(4, 1) == "1" ? ", 부당내부거래" : "";
                     // Substring(2) removes the leading ", " of the first added name.
-                    return nametemp2 == "" ? "" : nametemp2.Substring(2);
+                    return names == "" ? "" : names.Substring(2);
                 }
             }
         }
