@@ -99,10 +99,9 @@ namespace GARVEDOR.Model
         /// </summary>
         public string ssrename { get { return (this.sstime != null || this.setime != null) ? string.Format("{0} ~ {1}", (this.sstime == null ? "" : this.sstime.Value.ToString("yyyy-MM-dd")), (this.setime == null ? "" : this.setime.Value.ToString("yyyy-MM-dd"))) : this.studydays.ToString() + "일"; } }
         /// <summary>
-        /// The difference is taken before the null check; the count is empty unless both dates are
-        /// set.
+        /// Whole days between the study dates; empty unless both dates are set.
         /// </summary>
-        public string ssretimeToDay { get { var t = (Convert.ToDateTime(this.setime) - Convert.ToDateTime(this.sstime)); return (this.sstime != null && this.setime != null ? string.Format("{0}", t.Days) : ""); } }
+        public string ssretimeToDay { get { return (this.sstime != null && this.setime != null ? string.Format("{0}", (this.setime.Value - this.sstime.Value).Days) : ""); } }
         public DateTime? setime { get; set; }
         public string setimeymd { get { return this.setime == null ? "" : this.setime.Value.ToString("yyyy-MM-dd"); } }
         public string setimeymd2 { get { return this.setime == null ? "" : this.setime.Value.ToString("yyyy.MM.dd"); } }

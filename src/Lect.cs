@@ -143,14 +143,11 @@ namespace GARVEDOR.Model
         {
             get
             {
-                int? value;
-                value = iscomplete;
-                if (value.GetValueOrDefault() == 1 && value.HasValue)
+                if (iscomplete == 1)
                 {
                     return "수료";
                 }
-                value = iscomplete;
-                if (value.GetValueOrDefault() == 0 && value.HasValue)
+                if (iscomplete == 0)
                 {
                     return "미수료";
                 }
@@ -257,9 +254,8 @@ namespace GARVEDOR.Model
         {
             get
             {
-                TimeSpan timeLeft = Convert.ToDateTime(setime) - Convert.ToDateTime(sstime);
                 // Empty unless both times are set.
-                return (sstime != null && setime != null) ? string.Format("{0}", timeLeft.Days) : "";
+                return (sstime != null && setime != null) ? string.Format("{0}", (setime.Value - sstime.Value).Days) : "";
             }
         }
 
@@ -292,14 +288,14 @@ namespace GARVEDOR.Model
             {
                 // The date shows only when attendance status is 2; any other istatus gives "-"
                 // even if stime is set.
-                return (stime != null && istatus == 2) ? Convert.ToDateTime(stime).ToShortDateString() : "-";
+                return (stime != null && istatus == 2) ? stime.Value.ToShortDateString() : "-";
             }
         }
         public DateTime? etime { get; set; }
         public DateTime? sdate { get; set; }
         public string sdateymd
         {
-            get { return sdate != null ? Convert.ToDateTime(sdate).ToShortDateString() : null; }
+            get { return sdate != null ? sdate.Value.ToShortDateString() : null; }
         }
         public string sdatestr
         {
@@ -307,7 +303,7 @@ namespace GARVEDOR.Model
             {
                 // For cshape 0 with isrebate 0 the start date is the payment approval date, and
                 // sdate is ignored.
-                return cshape == 0 && isrebate == 0 ? payoktime.ToShortDateString() : (sdate != null ? Convert.ToDateTime(sdate).ToShortDateString() : null);
+                return cshape == 0 && isrebate == 0 ? payoktime.ToShortDateString() : (sdate != null ? sdate.Value.ToShortDateString() : null);
             }
         }
         public DateTime? edate { get; set; }
@@ -316,12 +312,12 @@ namespace GARVEDOR.Model
 
         public string edateymd
         {
-            get { return edate != null ? Convert.ToDateTime(edate).ToShortDateString() : null; }
+            get { return edate != null ? edate.Value.ToShortDateString() : null; }
         }
         public string edatestr
         {
             // For cshape 2 the end date comes from eend, not edate.
-            get { return cshape == 2 ? eend.ToShortDateString() : (edate != null ? Convert.ToDateTime(edate).ToShortDateString() : null); }
+            get { return cshape == 2 ? eend.ToShortDateString() : (edate != null ? edate.Value.ToShortDateString() : null); }
         }
         public string sip { get; set; }
         public string eip { get; set; }
@@ -429,7 +425,7 @@ namespace GARVEDOR.Model
         public string estartstring
         {
             // An estart on or before 1900-01-01 counts as unset and shows as empty.
-            get { return estart > Convert.ToDateTime("1900-01-01") ? estart.ToShortDateString() : ""; }
+            get { return estart > new DateTime(1900, 1, 1) ? estart.ToShortDateString() : ""; }
         }
         public string pgkey { get; set; }
 
@@ -506,14 +502,14 @@ namespace GARVEDOR.Model
         public string rs0point
         {
             // Shown as submitted over total, e.g. "1 / 3".
-            get { return (rs0lectcnt).ToString() + " / " + (rs0cnt).ToString(); }
+            get { return rs0lectcnt.ToString() + " / " + rs0cnt.ToString(); }
         }
         /// <summary>
         /// Sum of the five area scores, built from the fields here rather than read from tpoint.
         /// </summary>
         public string tpointstr
         {
-            get { return ((apoint + mpoint + fpoint + spoint + dpoint)).ToString(); }
+            get { return (apoint + mpoint + fpoint + spoint + dpoint).ToString(); }
         }
         /// <summary>
         /// dblv2 and dblv3 are declared outside this file. A negative dblv2 means not submitted
@@ -522,11 +518,11 @@ namespace GARVEDOR.Model
         /// </summary>
         public string exfpoint
         {
-            get { return (ex1cnt > 0 && dblv2 < 0d && ex1cnt > 0) ? "미제출" : (ex1cnt < 1 ? "-" : dblv2.ToString()); }
+            get { return (ex1cnt > 0 && dblv2 < 0d) ? "미제출" : (ex1cnt < 1 ? "-" : dblv2.ToString()); }
         }
         public string subjectpoint
         {
-            get { return (sd0cnt > 0 && dblv3 < 1d && sd0cnt > 0) ? "미제출" : (sd0cnt < 1 ? "-" : dblv3.ToString()); }
+            get { return (sd0cnt > 0 && dblv3 < 1d) ? "미제출" : (sd0cnt < 1 ? "-" : dblv3.ToString()); }
         }
         /// <summary>
         /// Each side is capped at 1, so this shows only whether any exists, e.g. "( 1 / 1 )".

@@ -31,21 +31,20 @@ namespace GARVEDOR.Model
         public DateTime? submittime { get; set; }
         public string submitip { get; set; }
         /// <summary>
-        /// Submission time and IP split by an HTML line break. The DateTime.Now fallback is never
-        /// reached, because null returns "" first.
+        /// Submission time and IP split by an HTML line break; a missing time gives "".
         /// </summary>
-        public string submittimeip { get { return submittime == null ? "" : string.Format("{0}<br />{1}", (submittime ?? DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss"), submitip); } }
+        public string submittimeip { get { return submittime == null ? "" : string.Format("{0}<br />{1}", submittime.Value.ToString("yyyy-MM-dd HH:mm:ss"), submitip); } }
         /// <summary>
         /// Same as submittimeip with the IP in parentheses, for plain text.
         /// </summary>
-        public string submittimeip_format { get { return submittime == null ? "" : string.Format("{0} ({1})", (submittime ?? DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss"), submitip); } }
+        public string submittimeip_format { get { return submittime == null ? "" : string.Format("{0} ({1})", submittime.Value.ToString("yyyy-MM-dd HH:mm:ss"), submitip); } }
         public DateTime? checktime { get; set; }
         public string checkip { get; set; }
         /// <summary>
         /// Grading time and IP, with the same null handling as the submission columns.
         /// </summary>
-        public string checktimeip { get { return checktime == null ? "" : string.Format("{0}<br />{1}", (checktime ?? DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss"), checkip); } }
-        public string checktimeip_format { get { return checktime == null ? "" : string.Format("{0} ({1})", (checktime ?? DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss"), checkip); } }
+        public string checktimeip { get { return checktime == null ? "" : string.Format("{0}<br />{1}", checktime.Value.ToString("yyyy-MM-dd HH:mm:ss"), checkip); } }
+        public string checktimeip_format { get { return checktime == null ? "" : string.Format("{0} ({1})", checktime.Value.ToString("yyyy-MM-dd HH:mm:ss"), checkip); } }
         public int userno { get; set; }
         public int isrebate { get; set; } // 환급 여부
         public String isrebatename { get { return (isrebate == 1) ? "환급" : "비환급"; } } // 환급 여부

@@ -147,16 +147,13 @@ namespace GARVEDOR.Model
             {
                 // Ten digits split 3-3-4: "0212345678" becomes "021-234-5678". Eleven or more
                 // split 3-4-rest: "01012345678" becomes "010-1234-5678".
-                string rtn;
                 // Fewer than ten digits skip the split, because the substring calls would run past
                 // the end.
                 if (!string.IsNullOrEmpty(mphone) && mphone.Replace("-", "").Length >= 10)
-                    rtn = mphone.Replace("-", "").Length == 10 ? string.Format("{0}-{1}-{2}", mphone.Replace("-", "").Substring(0, 3), mphone.Replace("-", "").Substring(3, 3), mphone.Replace("-", "").Substring(6)) : string.Format("{0}-{1}-{2}", mphone.Replace("-", "").Substring(0, 3), mphone.Replace("-", "").Substring(3, 4), mphone.Replace("-", "").Substring(7));
+                    return mphone.Replace("-", "").Length == 10 ? string.Format("{0}-{1}-{2}", mphone.Replace("-", "").Substring(0, 3), mphone.Replace("-", "").Substring(3, 3), mphone.Replace("-", "").Substring(6)) : string.Format("{0}-{1}-{2}", mphone.Replace("-", "").Substring(0, 3), mphone.Replace("-", "").Substring(3, 4), mphone.Replace("-", "").Substring(7));
                 else
-                    rtn = mphone ?? "";
-
-                // Null mphone returns an empty string, never null.
-                return rtn;
+                    // Null mphone returns an empty string, never null.
+                    return mphone ?? "";
             }
         }
         /// <summary>

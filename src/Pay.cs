@@ -139,7 +139,6 @@ namespace GARVEDOR.Model
                 return
                     rstatus == 1 && payamt <= refundamt ? "전액환불" :
                     pstatusname + (isunpay == 1 ? "(미수)" : isunpay == 2 ? "(미수입금)" : "");
-                ;
             }
         }
 
@@ -728,7 +727,6 @@ namespace GARVEDOR.Model
                 return
                     rstatus == 1 && payamt <= refundamt ? "전액환불" :
                     pstatusname + (isunpay == 1 ? "(미수)" : isunpay == 2 ? "(미수입금)" : "");
-                ;
             }
         }
         /// <summary>
@@ -2183,7 +2181,6 @@ namespace GARVEDOR.Model
                 return
                     rstatus == 1 && payamt2 <= refundamt ? "전액환불" :
                     pstatusname + (isunpay == 1 ? "(미수)" : isunpay == 2 ? "(미수입금)" : "");
-                ;
             }
         }
 
