@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Data.SqlClient;
 
 namespace GARVEDOR.Model
 {
@@ -11,13 +10,9 @@ namespace GARVEDOR.Model
 	public class CMRS : CMBase
 	{
 		/// <summary>
-		/// The attribute sits above the doc comment, so this summary is not attached to the
-		/// property as an XML doc comment.
-		/// </summary>
-		[Display(Name="강의평가(강사설문) 과정(차수) 설문일련번호")]
-		/// <summary>
 		/// 강의평가(강사설문) 과정(차수) 설문일련번호
 		/// </summary>
+		[Display(Name="강의평가(강사설문) 과정(차수) 설문일련번호")]
 		public int rsno { get; set; }
 
 		/// <summary>
